@@ -78,23 +78,6 @@ namespace SylaTra.classes.optionfile
         }
 
         /// <summary>
-        /// Copies binary, not numbers, so update must run first; returns false instead of throwing
-        /// when the record does not fit in datos.
-        /// </summary>
-        public Boolean SaveInBuffer(byte[] datos, int index)
-        {
-            try
-            {
-                Buffer.BlockCopy(binary, 0, datos, OFFSET_GENERAL + (TOTAL_BYTES_REGISTRO * indice), TOTAL_BYTES_REGISTRO);
-                return true;
-            }
-            catch (Exception)
-            {
-                return false;
-            }
-        }
-
-        /// <summary>
         /// Returns the first matching position, or -1 when absent.
         /// </summary>
         public int getIndexByNumber(int Number)
