@@ -327,7 +327,7 @@ namespace SylaTra
                 this.COUNTRY = new DataGridViewImageColumn { Name = "COUNTRY", HeaderText = "Nat", DataPropertyName = "COUNTRY" };
                 this.Position = new DataGridViewImageColumn { Name = "Position", HeaderText = "Pos", DataPropertyName = "Position" };
                 this.NUMBER = new DataGridViewTextBoxColumn { Name = "NUMBER", HeaderText = "Nr", DataPropertyName = "NUMBER" };
-                this.Payer_Name = new DataGridViewTextBoxColumn { Name = "Payer_Name", HeaderText = "Name", DataPropertyName = "Name" };
+                this.Payer_Name = new DataGridViewTextBoxColumn { Name = "Payer_Name", HeaderText = "Name", DataPropertyName = "Name", AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill };
                 this.dgridPlayers.Columns.AddRange(new DataGridViewColumn[] { PlayerID, COUNTRY, Position, NUMBER, Payer_Name });
                 this.dgridPlayers.CellContentClick += dgridPlayers_CellContentClick;
                 this.dgridPlayers.CellEnter += dgridPlayers_CellEnter;
@@ -509,6 +509,7 @@ namespace SylaTra
             {
                 NumericUpDown number = Put(parent, new NumericUpDown(), name, null, x, y, 55);
                 number.Maximum = 255;
+                number.Text = "0";
                 return number;
             }
 

@@ -53,6 +53,7 @@ namespace SylaTra
                 grid.DataSource = General.getFreeClubPlayers(players).Tables[0];
             else if (combo.SelectedIndex >= 0)
                 grid.DataSource = General.getTeamMembers(teams[combo.SelectedIndex], players).Tables[0];
+            grid.Columns["COUNTRY"].Visible = grid.Columns["Position"].Visible = false;
             General.FormattingDataGridTeam(grid);
         }
 
