@@ -102,8 +102,10 @@ namespace SylaTra
                 dgridPlayers.DataSource = General.getTeamMembers(teams[cmbTeams.SelectedIndex], players).Tables[0];
 
             // Column 3 holds the shirt number. Ind keeps the previously selected row when the same
-            // team is reloaded. On a new team it falls back to row 0.
-            dgridPlayers.CurrentCell = dgridPlayers.Rows[Ind].Cells[3];
+            // team is reloaded, or the last row when that one is gone. On a new team it falls back
+            // to row 0. An empty list gets no current cell.
+            Ind = Math.Min(Ind, dgridPlayers.Rows.Count - 1);
+            if (Ind >= 0) dgridPlayers.CurrentCell = dgridPlayers.Rows[Ind].Cells[3];
 
             General.FormattingDataGridTeam(dgridPlayers);
             lblResult.Text = "TOTAL: " + dgridPlayers.Rows.Count + " players";

@@ -31,6 +31,7 @@ namespace SylaTra
             ClientSize = new System.Drawing.Size(708, 480);
             Load += (s, e) =>
             {
+                if (teams[0] == null) return;
                 cmbFrom.DataSource = General.getTeams(teams).Tables[0];
                 cmbFrom.DisplayMember = "TeamName";
                 cmbTo.DataSource = General.getTeams(teams).Tables[0];

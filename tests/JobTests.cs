@@ -54,6 +54,9 @@ public class JobTests
         Assert.Equal("TOTAL: 5 players", main.Get<Label>("lblResult").Text);
         main.Team(200);
         Assert.Equal(5000 - 37, main.Grid.Rows.Count);
+        main.Team(5);
+        Assert.Equal(0, main.Grid.Rows.Count);
+        Assert.Equal("TOTAL: 0 players", main.Get<Label>("lblResult").Text);
     }
 
     [Fact]
@@ -210,9 +213,13 @@ public class JobTests
         main.Row(1);
         main.Click("deleteToolStripMenuItem");
         Assert.Equal(4, main.Grid.Rows.Count);
+        main.Row(3);
+        main.Click("deleteToolStripMenuItem");
+        Assert.Equal(3, main.Grid.Rows.Count);
+        Assert.Equal(2, main.Grid.CurrentRow.Index);
         byte[] file = Saved(main);
-        Assert.Equal(new[] { 1, 3, 4, 5, 0 }, OptionFile.Members(file, 57).Take(5));
-        Assert.Equal(new[] { 10, 12, 13, 14, 0xff }, OptionFile.Numbers(file, 57).Take(5));
+        Assert.Equal(new[] { 1, 3, 4, 0 }, OptionFile.Members(file, 57).Take(4));
+        Assert.Equal(new[] { 10, 12, 13, 0xff }, OptionFile.Numbers(file, 57).Take(4));
     }
 
     [Fact]
@@ -255,6 +262,19 @@ public class JobTests
         Assert.Equal(14, OptionFile.Numbers(file, 1)[0]);
         Assert.Equal(new[] { 1, 2, 3, 4, 0 }, OptionFile.Members(file, 57).Take(5));
         Assert.Equal(32, OptionFile.Members(file, 58).Count(id => id != 0));
+    }
+
+    [Fact]
+    public void Transferences_open_empty_before_a_file_is_open()
+    {
+        int items = -1;
+        Main main = new Main();
+        main.Click("tranferencesToolStripMenuItem", (Action<Form>)(dialog =>
+        {
+            items = dialog.Controls.OfType<ComboBox>().Sum(c => c.Items.Count);
+            dialog.Close();
+        }));
+        Assert.Equal(0, items);
     }
 
     [Fact]
