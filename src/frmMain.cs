@@ -78,6 +78,8 @@ namespace SylaTra
 
         private void cmbTeams_SelectedIndexChanged(object sender, EventArgs e)
         {
+            // A player set for a swap is not in the new team.
+            changeToolStripMenuItem.Enabled = false;
             loaddGridPlayers(true);
         }
 
@@ -103,9 +105,10 @@ namespace SylaTra
 
             // Column 3 holds the shirt number. Ind keeps the previously selected row when the same
             // team is reloaded, or the last row when that one is gone. On a new team it falls back
-            // to row 0. An empty list gets no current cell.
+            // to row 0. An empty list gets no current cell and leaves no player selected.
             Ind = Math.Min(Ind, dgridPlayers.Rows.Count - 1);
             if (Ind >= 0) dgridPlayers.CurrentCell = dgridPlayers.Rows[Ind].Cells[3];
+            else SelectedEditPlayer = null;
 
             General.FormattingDataGridTeam(dgridPlayers);
             lblResult.Text = "TOTAL: " + dgridPlayers.Rows.Count + " players";
@@ -212,10 +215,10 @@ namespace SylaTra
             this.cmbBSNationality.ValueMember = "NationalityID";
             this.cmbBSNationality.DisplayMember = "Country";
             DB.disconect();
-            tabCntPrincipal.TabPages[1].Hide();
+            tabCntPrincipal.TabPages.Remove(TabTeams);
 
-            tabPlayerData.TabPages[3].Hide();
-            tabPlayerData.TabPages[4].Hide();
+            tabPlayerData.TabPages.Remove(tabAppearance);
+            tabPlayerData.TabPages.Remove(tabExportImport);
         }
         private void txtHab_TextChanged(object sender, EventArgs e)
         {
@@ -284,10 +287,13 @@ namespace SylaTra
                     SelectedEditPlayer.positions[i] = getPositionValue(i);
 
                 // A non-numeric number in the position box throws here and aborts the whole save.
-                teams[cmbTeams.SelectedIndex].changeNumberxPlayerID(SelectedEditPlayer.PlayerID, Convert.ToInt32(cmbPOSPositon.Text));
+                // A free player has no team, so no number is kept.
+                if (cmbTeams.SelectedIndex != General.TOTAL_TEAMS)
+                    teams[cmbTeams.SelectedIndex].changeNumberxPlayerID(SelectedEditPlayer.PlayerID, Convert.ToInt32(cmbPOSPositon.Text));
 
                 SelectedEditPlayer.update();
-                teams[cmbTeams.SelectedIndex].update();
+                if (cmbTeams.SelectedIndex != General.TOTAL_TEAMS)
+                    teams[cmbTeams.SelectedIndex].update();
 
                 SaveInOptionFile();
                 loaddGridPlayers(false);
@@ -295,7 +301,7 @@ namespace SylaTra
             }
             catch (Exception)
             {
-                MessageBox.Show(SelectedEditPlayer.Nombre + " was NOT saved", "ERROR");
+                MessageBox.Show(txtBSName.Text + " was NOT saved", "ERROR");
             }
         }
         private bool getPositionValue(int Pos)
@@ -341,14 +347,15 @@ namespace SylaTra
                 {
                     teams[i].SaveAllBuffers(buffer, i);
                 }
-                // This method always returns true, so the success message is always shown. The
-                // file is written on the next line whatever the result.
-                if (!ApplyCRC32ChekSum(buffer))
+                // The file is written whatever the checksum's result, and before either message,
+                // so a failed write shows its own error instead.
+                bool checksum = ApplyCRC32ChekSum(buffer);
+                System.IO.File.WriteAllBytes(PathOptionFile, buffer);
+
+                if (!checksum)
                     MessageBox.Show("ERROR Saving Option File CRC32 Calculate");
                 else
                     MessageBox.Show("Option File was Saved correctly");
-
-                System.IO.File.WriteAllBytes(PathOptionFile, buffer);
             }
             catch (Exception ex)
             {
@@ -430,7 +437,7 @@ namespace SylaTra
                     {
                         byte[] ImportBuffer = System.IO.File.ReadAllBytes(openFileDialog1.FileName);
                         SelectedEditPlayer.ImportFromBuffer(ImportBuffer);
-                        dgridPlayers.DataSource = General.getTeamMembers(teams[cmbTeams.SelectedIndex], players).Tables[0];
+                        loaddGridPlayers(false);
 
                         MessageBox.Show(openFileDialog1.FileName + "has been imported correctly", "IMPORT");
                     }
@@ -449,70 +456,86 @@ namespace SylaTra
                                 FormStartPosition.CenterScreen);
 
 
+            // Cancel gives "", and then nothing changes.
+            if (PESEditorString == "") return;
+
             char[] delimiterChars = { ',' };
-            // The string is comma-separated, and the fields used below go up to index 81, so a
-            // shorter string throws. This handler has no try/catch.
+            // The string is comma-separated, and the fields used below go up to index 81. A
+            // shorter string, or a field that is not a number, is not imported.
             string[] words = PESEditorString.Split(delimiterChars);
 
 
 
-            SelectedEditPlayer.Nombre = words[0];
-            // Field 0 is used for both the name and the back name.
-            SelectedEditPlayer.Camiseta = words[0];
-            SelectedEditPlayer.Age = Convert.ToInt32(words[75]);
-            SelectedEditPlayer.Weight = Convert.ToInt32(words[76]);
-            SelectedEditPlayer.Height = Convert.ToInt32(words[14]);
-
-            SelectedEditPlayer.Injury = words[70];
-            SelectedEditPlayer.Nacionality = General.getNationalityID(words[77]);
-            // Any value other than "L" becomes Right. In the next check, anything other than "B"
-            // or "R" becomes Left.
-            if (words[15] == "L") SelectedEditPlayer.StrongerFoot = "Left"; else SelectedEditPlayer.StrongerFoot = "Right";
-
-            if (words[16] == "B") SelectedEditPlayer.FavoriteSide = "Both";
-            else if (words[16] == "R") SelectedEditPlayer.FavoriteSide = "Right";
-            else SelectedEditPlayer.FavoriteSide = "Left";
-
-            for (int i = 0; i < 12; i++)
+            byte[] before = (byte[])SelectedEditPlayer.binary.Clone();
+            try
             {
-                // Fields 1–12 are the 12 position flags. Only "1" sets a flag.
-                SelectedEditPlayer.positions[i] = words[i + 1] == "1";
-            }
+                SelectedEditPlayer.Nombre = words[0];
+                // Field 0 is used for both the name and the back name.
+                SelectedEditPlayer.Camiseta = words[0];
+                SelectedEditPlayer.Age = Convert.ToInt32(words[75]);
+                SelectedEditPlayer.Weight = Convert.ToInt32(words[76]);
+                SelectedEditPlayer.Height = Convert.ToInt32(words[14]);
 
-            for (int i = 0; i < 26; i++)
+                SelectedEditPlayer.Injury = words[70];
+                SelectedEditPlayer.Nacionality = General.getNationalityID(words[77]);
+                // Any value other than "L" becomes Right. In the next check, anything other than "B"
+                // or "R" becomes Left.
+                if (words[15] == "L") SelectedEditPlayer.StrongerFoot = "Left"; else SelectedEditPlayer.StrongerFoot = "Right";
+
+                if (words[16] == "B") SelectedEditPlayer.FavoriteSide = "Both";
+                else if (words[16] == "R") SelectedEditPlayer.FavoriteSide = "Right";
+                else SelectedEditPlayer.FavoriteSide = "Left";
+
+                for (int i = 0; i < 12; i++)
+                {
+                    // Fields 1–12 are the 12 position flags. Only "1" sets a flag.
+                    SelectedEditPlayer.positions[i] = words[i + 1] == "1";
+                }
+
+                for (int i = 0; i < 26; i++)
+                {
+                    // Fields 19–44 fill abilities 0–25. Abilities 26, 27 and 28 come from fields 46,
+                    // 17 and 18.
+                    SelectedEditPlayer.abilities[i] = Convert.ToInt32(words[i + 19]);
+                }
+                SelectedEditPlayer.abilities[26] = Convert.ToInt32(words[46]);
+                SelectedEditPlayer.abilities[27] = Convert.ToInt32(words[17]);
+                SelectedEditPlayer.abilities[28] = Convert.ToInt32(words[18]);
+
+
+                for (int i = 0; i < 23; i++)
+                {
+                    // Fields 47–69 are the 23 special abilities. Only the integer 1 sets one.
+                    SelectedEditPlayer.specialabilities[i] = Convert.ToBoolean(Convert.ToInt32(words[i + 47]) == 1);
+
+                }
+                SelectedEditPlayer.Motion_Dribbling = Convert.ToInt32(words[71]);
+                SelectedEditPlayer.Motion_FreeKick = Convert.ToInt32(words[72]);
+                SelectedEditPlayer.Motion_PenaltyKick = Convert.ToInt32(words[73]);
+                SelectedEditPlayer.Motion_DropKick = Convert.ToInt32(words[74]);
+
+                // The club number is field 81 and the national number is field 78. Which one is used
+                // depends on whether the selected team is a club. A free player has no team.
+                // These update() calls do not touch the file on disk. The change is only written on
+                // the next save.
+                if (cmbTeams.SelectedIndex != General.TOTAL_TEAMS)
+                {
+                    if (cmbTeams.SelectedIndex > General.TOTAL_NATIONALTEAMS)
+                        teams[cmbTeams.SelectedIndex].changeNumberxPlayerID(SelectedEditPlayer.PlayerID, Convert.ToInt32(words[81]));
+                    else
+                        teams[cmbTeams.SelectedIndex].changeNumberxPlayerID(SelectedEditPlayer.PlayerID, Convert.ToInt32(words[78]));
+                    teams[cmbTeams.SelectedIndex].update();
+                }
+                SelectedEditPlayer.update();
+                loaddGridPlayers(false);
+                loadPlayer(SelectedEditPlayer);
+            }
+            catch (Exception ex)
             {
-                // Fields 19–44 fill abilities 0–25. Abilities 26, 27 and 28 come from fields 46,
-                // 17 and 18.
-                SelectedEditPlayer.abilities[i] = Convert.ToInt32(words[i + 19]);
+                // The player gets back the record it had before the string.
+                SelectedEditPlayer.ImportFromBuffer(before);
+                MessageBox.Show(ex.Message + "\nThe string has NOT been imported", "ERROR");
             }
-            SelectedEditPlayer.abilities[26] = Convert.ToInt32(words[46]);
-            SelectedEditPlayer.abilities[27] = Convert.ToInt32(words[17]);
-            SelectedEditPlayer.abilities[28] = Convert.ToInt32(words[18]);
-
-
-            for (int i = 0; i < 23; i++)
-            {
-                // Fields 47–69 are the 23 special abilities. Only the integer 1 sets one.
-                SelectedEditPlayer.specialabilities[i] = Convert.ToBoolean(Convert.ToInt32(words[i + 47]) == 1);
-
-            }
-            SelectedEditPlayer.Motion_Dribbling = Convert.ToInt32(words[71]);
-            SelectedEditPlayer.Motion_FreeKick = Convert.ToInt32(words[72]);
-            SelectedEditPlayer.Motion_PenaltyKick = Convert.ToInt32(words[73]);
-            SelectedEditPlayer.Motion_DropKick = Convert.ToInt32(words[74]);
-
-            // The club number is field 81 and the national number is field 78. Which one is used
-            // depends on whether the selected team is a club.
-            if (cmbTeams.SelectedIndex > General.TOTAL_NATIONALTEAMS)
-                teams[cmbTeams.SelectedIndex].changeNumberxPlayerID(SelectedEditPlayer.PlayerID, Convert.ToInt32(words[81]));
-            else
-                teams[cmbTeams.SelectedIndex].changeNumberxPlayerID(SelectedEditPlayer.PlayerID, Convert.ToInt32(words[78]));
-            // These update() calls do not touch the file on disk. The change is only written on
-            // the next save.
-            teams[cmbTeams.SelectedIndex].update();
-            SelectedEditPlayer.update();
-            loaddGridPlayers(false);
-            loadPlayer(SelectedEditPlayer);
         }
 
         private void inGameOFToolStripMenuItem_Click(object sender, EventArgs e)
@@ -553,6 +576,8 @@ namespace SylaTra
         private void deleteToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // The player is removed only from the selected team, in memory until the next save.
+            // The free players are in no team.
+            if (cmbTeams.SelectedIndex == General.TOTAL_TEAMS) return;
             teams[cmbTeams.SelectedIndex].excludeFromTeam(SelectedEditPlayer.PlayerID);
             teams[cmbTeams.SelectedIndex].update();
             loaddGridPlayers(false);
@@ -575,7 +600,8 @@ namespace SylaTra
         private void changeToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // The swap happens inside the selected team. Reloading with NewTeam true moves the
-            // selection back to row 0.
+            // selection back to row 0. The free players are in no team.
+            if (cmbTeams.SelectedIndex == General.TOTAL_TEAMS) return;
             teams[cmbTeams.SelectedIndex].changePlayersLocations(ChangePlayer.PlayerID, SelectedEditPlayer.PlayerID);
             for (int i = 0; i < dgridPlayers.Rows.Count; i++)
                 dgridPlayers.Rows[i].Selected = false;
@@ -610,19 +636,21 @@ namespace SylaTra
 
         private void button1_Click(object sender, EventArgs e)
         {
-            StreamWriter A = new StreamWriter("c:/caras.csv");
-            for (int i = 0; i < General.TOTAL_PLAYERS; i++)
+            // The writer is closed even when the loop throws.
+            using (StreamWriter A = new StreamWriter("c:/caras.csv"))
             {
-                string st = players[i].FaceOffset + ";";
-                st = st + players[i].HairOffset + ";";
-                st = st + players[i].Nombre + ";";
-                // An index of 0 counts as no team, so that column is left empty.
-                if (players[i].ClubIndex > 0) st = st + teams[players[i].ClubIndex].Name + ";"; else st = st + ";";
-                if (players[i].NationalTeamIndex > 0) st = st + teams[players[i].NationalTeamIndex].Name + ";";
+                for (int i = 0; i < General.TOTAL_PLAYERS; i++)
+                {
+                    string st = players[i].FaceOffset + ";";
+                    st = st + players[i].HairOffset + ";";
+                    st = st + players[i].Nombre + ";";
+                    // An index of 0 counts as no team, so that column is left empty.
+                    if (players[i].ClubIndex > 0) st = st + teams[players[i].ClubIndex].Name + ";"; else st = st + ";";
+                    if (players[i].NationalTeamIndex > 0) st = st + teams[players[i].NationalTeamIndex].Name + ";";
 
-                A.WriteLine(st);
+                    A.WriteLine(st);
+                }
             }
-            A.Close();
         }
 
         /// <summary>
@@ -632,7 +660,7 @@ namespace SylaTra
         private void allPlayersToFilesToolStripMenuItem_Click(object sender, EventArgs e)
         {
             /* Export to a team file */
-            saveFileDialog1.FileName = teams[cmbTeams.SelectedIndex].Name;
+            saveFileDialog1.FileName = cmbTeams.Text;
             saveFileDialog1.Filter = "ElnoRia Team File|*.Team";
 
             if (saveFileDialog1.ShowDialog() == DialogResult.OK)
@@ -641,21 +669,21 @@ namespace SylaTra
                     try
                     {
                         string path = Path.GetDirectoryName(saveFileDialog1.FileName);
-                        StreamWriter txt;
-                        txt = new StreamWriter(saveFileDialog1.FileName);
-
-                        // For all players (VISIBLE)
-                        for (int i = 0; i < dgridPlayers.Rows.Count; i++)
+                        // The writer is closed even when a player file fails.
+                        using (StreamWriter txt = new StreamWriter(saveFileDialog1.FileName))
                         {
-                            // Column 0 of the grid holds the PlayerID.
-                            ClsPlayerStats player = players[General.getIndexXPlayerID(dgridPlayers.Rows[i].Cells[0].Value.ToString(), players)];
-                            string shortname = players[General.getIndexXPlayerID(dgridPlayers.Rows[i].Cells[0].Value.ToString(), players)].PlayerID + ".Player";
-                            string filename = path + "/" + shortname;
-                            string number = dgridPlayers.Rows[i].Cells[3].Value.ToString();
-                            txt.WriteLine(number + ";" + shortname);
-                            System.IO.File.WriteAllBytes(filename, player.binary);
+                            // For all players (VISIBLE)
+                            for (int i = 0; i < dgridPlayers.Rows.Count; i++)
+                            {
+                                // Column 0 of the grid holds the PlayerID.
+                                ClsPlayerStats player = players[General.getIndexXPlayerID(dgridPlayers.Rows[i].Cells[0].Value.ToString(), players)];
+                                string shortname = players[General.getIndexXPlayerID(dgridPlayers.Rows[i].Cells[0].Value.ToString(), players)].PlayerID + ".Player";
+                                string filename = path + "/" + shortname;
+                                string number = dgridPlayers.Rows[i].Cells[3].Value.ToString();
+                                txt.WriteLine(number + ";" + shortname);
+                                System.IO.File.WriteAllBytes(filename, player.binary);
+                            }
                         }
-                        txt.Close();
                         MessageBox.Show(cmbTeams.Text + " has been saved correctly", "SAVED");
                     }
                     catch (Exception ex)
@@ -675,33 +703,33 @@ namespace SylaTra
                     try
                     {
                         string path = Path.GetDirectoryName(openFileDialog1.FileName);
-                        StreamReader txt;
-                        txt = new StreamReader(openFileDialog1.FileName);
-
-                        char[] delimiterChars = { ';' };
-                        string[] words;
                         int j = 0;
-                        while (!txt.EndOfStream)
+                        // The reader is closed even when a line or a player file fails.
+                        using (StreamReader txt = new StreamReader(openFileDialog1.FileName))
                         {
-                            string line = "";
-                            // Lines beyond the number of visible rows are ignored, so j ends as
-                            // the count of rows actually imported.
-                            if (j > dgridPlayers.Rows.Count - 1) break;
-                            ClsPlayerStats player = players[General.getIndexXPlayerID(dgridPlayers.Rows[j++].Cells[0].Value.ToString(), players)];
+                            char[] delimiterChars = { ';' };
+                            string[] words;
+                            while (!txt.EndOfStream)
+                            {
+                                string line = "";
+                                // Lines beyond the number of visible rows are ignored, so j ends as
+                                // the count of rows actually imported.
+                                if (j > dgridPlayers.Rows.Count - 1) break;
+                                ClsPlayerStats player = players[General.getIndexXPlayerID(dgridPlayers.Rows[j++].Cells[0].Value.ToString(), players)];
 
-                            line = txt.ReadLine();
-                            words = line.Split(delimiterChars);
+                                line = txt.ReadLine();
+                                words = line.Split(delimiterChars);
 
-                            byte[] ImportBuffer = System.IO.File.ReadAllBytes(path + "/" + words[1]);
-                            player.ImportFromBuffer(ImportBuffer);
-                            // Field 0 of each line becomes the shirt number of the overwritten
-                            // player in the selected team.
-                            teams[cmbTeams.SelectedIndex].changeNumberxPlayerID(player.PlayerID, Convert.ToInt32(words[0]));
+                                byte[] ImportBuffer = System.IO.File.ReadAllBytes(path + "/" + words[1]);
+                                player.ImportFromBuffer(ImportBuffer);
+                                // Field 0 of each line becomes the shirt number of the overwritten
+                                // player in the selected team. Free players have no number.
+                                if (cmbTeams.SelectedIndex != General.TOTAL_TEAMS)
+                                    teams[cmbTeams.SelectedIndex].changeNumberxPlayerID(player.PlayerID, Convert.ToInt32(words[0]));
+                            }
                         }
-                        txt.Close();
-                        dgridPlayers.DataSource = General.getTeamMembers(teams[cmbTeams.SelectedIndex], players).Tables[0];
-                        General.FormattingDataGridTeam(dgridPlayers);
-                        MessageBox.Show(teams[cmbTeams.SelectedIndex].Name + " total players =" + j + " have been imported correctly ", "IMPORT");
+                        loaddGridPlayers(false);
+                        MessageBox.Show(cmbTeams.Text + " total players =" + j + " have been imported correctly ", "IMPORT");
                     }
                     catch (Exception ex)
                     {

@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using Xunit;
@@ -98,6 +99,12 @@ public class JobTests
         Assert.Equal(77, OptionFile.Numbers(file, 57)[1]);
         Assert.True(OptionFile.ChecksumOk(file));
         Assert.Equal(77, main.Grid.Rows[1].Cells[3].Value);
+        main.Team(200);
+        main.Row(0);
+        main.Get<TextBox>("txtBSName").Text = "Free";
+        main.Save();
+        Assert.Equal("Free", Encoding.Unicode.GetString(OptionFile.Record(File.ReadAllBytes(path), 6), 0, 32).TrimEnd('\0'));
+        Assert.DoesNotContain(main.Messages, m => m.StartsWith("ERROR"));
     }
 
     [Fact]
@@ -109,8 +116,15 @@ public class JobTests
         main.Row(1);
         main.Get<ComboBox>("cmbPOSPositon").Text = "x";
         main.Save();
-        Assert.Equal(new[] { "ERROR: P2 was NOT saved" }, main.Messages);
+        main.Get<ComboBox>("cmbPOSPositon").Text = "300";
+        main.Save();
+        Assert.Equal(new[] { "ERROR: P2 was NOT saved", "ERROR: P2 was NOT saved" }, main.Messages);
         Assert.Equal(before, File.ReadAllBytes(path));
+        Saved(main);
+        Assert.Equal(": Option File was Saved correctly", main.Messages.Last());
+        Main empty = new Main();
+        empty.Save();
+        Assert.Equal(new[] { "ERROR:  was NOT saved" }, empty.Messages);
     }
 
     [Fact]
@@ -148,6 +162,10 @@ public class JobTests
         main.Row(2);
         main.Click("fromPlayerFileToolStripMenuItem", Beside("in.Player"));
         Assert.Equal("Imported", main.Grid.Rows[2].Cells[4].Value);
+        main.Team(200);
+        main.Row(0);
+        main.Click("fromPlayerFileToolStripMenuItem", Beside("in.Player"));
+        Assert.StartsWith("IMPORT", main.Messages.Last());
         byte[] file = Saved(main);
         Assert.Equal(record, OptionFile.Record(file, 3));
         Assert.Equal(new[] { 1, 2, 3, 4, 5, 0 }, OptionFile.Members(file, 57).Take(6));
@@ -163,6 +181,10 @@ public class JobTests
         Main main = new Main(path);
         main.Team(57);
         main.Row(0);
+        main.Click("fromPES6EditorStringToolStripMenuItem", "");
+        main.Click("fromPES6EditorStringToolStripMenuItem", "Short,1");
+        Assert.Equal("P1", main.Player(1).Nombre);
+        Assert.StartsWith("ERROR", main.Messages.Single());
         main.Click("fromPES6EditorStringToolStripMenuItem", string.Join(",", words));
         Assert.Equal("Editor Man", main.Get<TextBox>("txtBSName").Text);
         Assert.Equal("Brazil", main.Get<ComboBox>("cmbBSNationality").Text);
@@ -173,6 +195,10 @@ public class JobTests
         Assert.Equal(new byte[] { 1 << 5, 0, 0, 91 }, record.Skip(0x3B).Take(4));
         Assert.Equal(new byte[] { 3, 6, 7, 2 }, record.Skip(0x3E + 26).Take(4));
         Assert.Equal(21, OptionFile.Numbers(file, 57)[0]);
+        main.Team(200);
+        main.Row(0);
+        main.Click("fromPES6EditorStringToolStripMenuItem", string.Join(",", words));
+        Assert.Equal("Editor Man", main.Player(6).Nombre);
     }
 
     [Fact]
@@ -184,6 +210,9 @@ public class JobTests
         main.Click("allPlayersToFilesToolStripMenuItem", Beside("club.Team"));
         Assert.Equal(new[] { "10;1.Player", "11;2.Player", "12;3.Player", "13;4.Player", "14;5.Player" }, File.ReadAllLines(Beside("club.Team")));
         Assert.Equal(OptionFile.Record(File.ReadAllBytes(path), 4), File.ReadAllBytes(Beside("4.Player")));
+        main.Team(200);
+        main.Click("allPlayersToFilesToolStripMenuItem", Beside("free.Team"));
+        Assert.Equal(";6.Player", File.ReadLines(Beside("free.Team")).First());
     }
 
     [Fact]
@@ -203,6 +232,9 @@ public class JobTests
         Assert.Equal(a, OptionFile.Record(file, 1));
         Assert.Equal(b, OptionFile.Record(file, 2));
         Assert.Equal(new[] { 7, 8, 12, 13, 14 }, OptionFile.Numbers(file, 57).Take(5));
+        main.Team(200);
+        main.Click("fromTeamFileAndAllPlayerFilesToolStripMenuItem", Beside("two.Team"));
+        Assert.Equal("IMPORT: FREE PLAYERS total players =2 have been imported correctly ", main.Messages.Last());
     }
 
     [Fact]
@@ -220,6 +252,12 @@ public class JobTests
         byte[] file = Saved(main);
         Assert.Equal(new[] { 1, 3, 4, 0 }, OptionFile.Members(file, 57).Take(4));
         Assert.Equal(new[] { 10, 12, 13, 0xff }, OptionFile.Numbers(file, 57).Take(4));
+        main.Team(200);
+        main.Click("deleteToolStripMenuItem");
+        Assert.Equal(5000 - 37, main.Grid.Rows.Count);
+        main.Team(5);
+        typeof(Control).GetMethod("OnMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(main.Grid, new object[] { new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0) });
+        Assert.False(main.Get<ContextMenuStrip>("contextMenuGridPlayer").Visible);
     }
 
     [Fact]
@@ -234,6 +272,14 @@ public class JobTests
         byte[] file = Saved(main);
         Assert.Equal(new[] { 3, 2, 1, 4, 5 }, OptionFile.Members(file, 57).Take(5));
         Assert.Equal(new[] { 12, 11, 10, 13, 14 }, OptionFile.Numbers(file, 57).Take(5));
+        main.Click("setPlayerToolStripMenuItem");
+        main.Team(58);
+        Assert.False(main.Get<ToolStripMenuItem>("changeToolStripMenuItem").Enabled);
+        main.Team(200);
+        main.Click("setPlayerToolStripMenuItem");
+        main.Row(1);
+        main.Click("changeToolStripMenuItem");
+        Assert.Equal("6", main.Grid.Rows[0].Cells[0].Value);
     }
 
     [Fact]

@@ -43,9 +43,12 @@ namespace SylaTra.classes.optionfile
             numeration.update();
         }
 
+        /// <summary>
+        /// A number that does not fit its byte throws here, before it is kept.
+        /// </summary>
         public void changeNumberxPlayerID(int playerID, int number)
         {
-            Numbers[Array.IndexOf(Members, playerID)] = number;
+            Numbers[Array.IndexOf(Members, playerID)] = Convert.ToByte(number);
         }
 
         /// <summary>
