@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using SylaTra;
 using SylaTra.classes.lists2008;
 using SylaTra.classes.optionfile;
 

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Windows;
 using System.IO;
 using SylaTra.classes.general;
 using SylaTra.classes.optionfile;
@@ -187,7 +186,7 @@ namespace SylaTra
         private void dgridPlayers_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             DataGridViewRow row = dgridPlayers.Rows[e.RowIndex];
-            String PlayerID = ((String)row.Cells["PlayerID"].Value);
+            String PlayerID = (String)row.Cells["PlayerID"].Value;
             ClsPlayerStats player;
             player = players[General.getIndexXPlayerID(PlayerID, players)];
 
@@ -506,7 +505,7 @@ namespace SylaTra
                 for (int i = 0; i < 23; i++)
                 {
                     // Fields 47–69 are the 23 special abilities. Only the integer 1 sets one.
-                    SelectedEditPlayer.specialabilities[i] = Convert.ToBoolean(Convert.ToInt32(words[i + 47]) == 1);
+                    SelectedEditPlayer.specialabilities[i] = Convert.ToInt32(words[i + 47]) == 1;
 
                 }
                 SelectedEditPlayer.Motion_Dribbling = Convert.ToInt32(words[71]);
@@ -542,7 +541,7 @@ namespace SylaTra
         {
             // This fixed path under the user's Documents folder skips the size check that Browse
             // applies.
-            PathOptionFile = System.Environment.GetFolderPath(Environment.SpecialFolder.Personal).ToString() + "\\KONAMI\\Pro Evolution Soccer 2008\\save\\PES2008_EDIT01.bin";
+            PathOptionFile = System.Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\KONAMI\\Pro Evolution Soccer 2008\\save\\PES2008_EDIT01.bin";
             openOptionFile();
         }
 

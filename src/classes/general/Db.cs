@@ -21,7 +21,7 @@ namespace SylaTra.classes.general
         {
             // The database file must sit in the program's startup folder; the Jet 4.0 provider
             // only loads in 32-bit processes.
-            conn.ConnectionString = @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Application.StartupPath.ToString() + @"/ElnoRia2008Editor.mdb;Persist Security Info=False";
+            conn.ConnectionString = @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Application.StartupPath + @"/ElnoRia2008Editor.mdb;Persist Security Info=False";
             try
             {
                 conn.Open();

@@ -20,17 +20,17 @@ namespace SylaTra.classes.optionfile
         /// </summary>
         public Kit(char[] datos)
         {
-            _radarcolor = ToHex(new string(datos, 8, 4).ToString());
-            _editkitcolors = ToHex(new string(datos, 13, 56).ToString());
-            _editnumberfontcolors = new string(datos, 69, 32).ToString();
-            _kitcollar = new string(datos, 102, 1).ToString();
-            _editkitstyles = new string(datos, 103, 9).ToString();
-            _font = new string(datos, 114, 1).ToString();
-            _fronnumberposition = new string(datos, 115, 1).ToString();
-            _shortnumberposition = new string(datos, 116, 1).ToString();
-            _flagposition = new string(datos, 119, 1).ToString();
-            _kitstyle = new string(datos, 124, 1).ToString();
-            _kitrelink = new string(datos, 126, 2).ToString();
+            _radarcolor = ToHex(new string(datos, 8, 4));
+            _editkitcolors = ToHex(new string(datos, 13, 56));
+            _editnumberfontcolors = new string(datos, 69, 32);
+            _kitcollar = new string(datos, 102, 1);
+            _editkitstyles = new string(datos, 103, 9);
+            _font = new string(datos, 114, 1);
+            _fronnumberposition = new string(datos, 115, 1);
+            _shortnumberposition = new string(datos, 116, 1);
+            _flagposition = new string(datos, 119, 1);
+            _kitstyle = new string(datos, 124, 1);
+            _kitrelink = new string(datos, 126, 2);
         }
         /// <summary>
         /// Parses each character as one hex digit and appends its decimal value padded to two
@@ -41,7 +41,7 @@ namespace SylaTra.classes.optionfile
             string tmp = "";
             for (int i = 0; i < cad.Length; i++)
             {
-                tmp += Convert.ToInt32(Convert.ToChar((cad.Substring(i, 1))).ToString(), 16).ToString().PadLeft(2, '0');
+                tmp += Convert.ToInt32(cad.Substring(i, 1), 16).ToString().PadLeft(2, '0');
             }
             return tmp;
         }
