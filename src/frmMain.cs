@@ -90,8 +90,7 @@ namespace SylaTra
             {
                 if (dgridPlayers.Rows.Count > 0)
                 {
-                    DataGridViewSelectedCellCollection SelectedCells = dgridPlayers.SelectedCells;
-                    Ind = SelectedCells[0].RowIndex;
+                    Ind = dgridPlayers.SelectedCells[0].RowIndex;
                 }
             }
             else Ind = 0;
@@ -187,8 +186,7 @@ namespace SylaTra
         {
             DataGridViewRow row = dgridPlayers.Rows[e.RowIndex];
             String PlayerID = (String)row.Cells["PlayerID"].Value;
-            ClsPlayerStats player;
-            player = players[General.getIndexXPlayerID(PlayerID, players)];
+            ClsPlayerStats player = players[General.getIndexXPlayerID(PlayerID, players)];
 
             SelectedEditPlayer = player;
             loadPlayer(player);
@@ -237,10 +235,9 @@ namespace SylaTra
             }
             catch (Exception)
             {
-                value = 0;
                 // Non-numeric text is replaced by "0". That fires this handler again, which shows
-                // it in white. Empty text is left as is, so a save with an empty box fails at the
-                // conversion below.
+                // it in white. Empty text is left as is, so a save with an empty box fails at its
+                // conversion in btnSavePlayer_Click.
                 t.Text = "0";
             }
         }
@@ -550,9 +547,7 @@ namespace SylaTra
             openFileDialog1.FileName = "PES2008_EDIT01.bin";
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                FileInfo Fi;
-
-                Fi = new FileInfo(openFileDialog1.FileName);
+                FileInfo Fi = new FileInfo(openFileDialog1.FileName);
                 // Only a file of exactly 1223404 bytes is opened. Any other size is ignored
                 // without a message.
                 if (Fi.Length == 1223404)
@@ -591,7 +586,7 @@ namespace SylaTra
             for (int i = 0; i < dgridPlayers.Rows.Count; i++)
                 dgridPlayers.Rows[i].Selected = false;
 
-            dgridPlayers.Rows[dgridPlayers.CurrentRow.Index].Selected = true;
+            dgridPlayers.CurrentRow.Selected = true;
             changeToolStripMenuItem.Enabled = true;
 
         }
@@ -676,7 +671,7 @@ namespace SylaTra
                             {
                                 // Column 0 of the grid holds the PlayerID.
                                 ClsPlayerStats player = players[General.getIndexXPlayerID(dgridPlayers.Rows[i].Cells[0].Value.ToString(), players)];
-                                string shortname = players[General.getIndexXPlayerID(dgridPlayers.Rows[i].Cells[0].Value.ToString(), players)].PlayerID + ".Player";
+                                string shortname = player.PlayerID + ".Player";
                                 string filename = path + "/" + shortname;
                                 string number = dgridPlayers.Rows[i].Cells[3].Value.ToString();
                                 txt.WriteLine(number + ";" + shortname);
@@ -710,14 +705,12 @@ namespace SylaTra
                             string[] words;
                             while (!txt.EndOfStream)
                             {
-                                string line = "";
                                 // Lines beyond the number of visible rows are ignored, so j ends as
                                 // the count of rows actually imported.
                                 if (j > dgridPlayers.Rows.Count - 1) break;
                                 ClsPlayerStats player = players[General.getIndexXPlayerID(dgridPlayers.Rows[j++].Cells[0].Value.ToString(), players)];
 
-                                line = txt.ReadLine();
-                                words = line.Split(delimiterChars);
+                                words = txt.ReadLine().Split(delimiterChars);
 
                                 byte[] ImportBuffer = System.IO.File.ReadAllBytes(path + "/" + words[1]);
                                 player.ImportFromBuffer(ImportBuffer);

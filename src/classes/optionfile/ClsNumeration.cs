@@ -94,9 +94,8 @@ namespace SylaTra.classes.optionfile
         public void changeIndexes(int index1, int index2)
         {
             int ipivote = numbers[index1];
-            int iapoyo = numbers[index2];
 
-            numbers[index1] = iapoyo;
+            numbers[index1] = numbers[index2];
             numbers[index2] = ipivote;
 
         }
