@@ -363,16 +363,16 @@ namespace SylaTra
             // The checksum covers everything from byte 256 to the end of the file, with its own 4
             // bytes zeroed first. For the accepted file size of 1223404 bytes this copy is 1223148
             // bytes long.
-            byte[] buffer2 = new byte[buffer.Length - 256];
+            byte[] covered = new byte[buffer.Length - 256];
             //copiamos el buffer entero desde 256 
-            System.Buffer.BlockCopy(buffer, 256, buffer2, 0, buffer2.Length);
+            System.Buffer.BlockCopy(buffer, 256, covered, 0, covered.Length);
             //eliminamos los checkchar 4 bytes del buffer 
-            buffer2[8] = 0x00;
-            buffer2[9] = 0x00;
-            buffer2[10] = 0x00;
-            buffer2[11] = 0x00;
+            covered[8] = 0x00;
+            covered[9] = 0x00;
+            covered[10] = 0x00;
+            covered[11] = 0x00;
             CRC32.Init();
-            byte[] result = CRC32.Crc32(buffer2);
+            byte[] result = CRC32.Crc32(covered);
 
             // The result bytes go back in the order the CRC32 helper returns them, at the same
             // offsets 264..267 that were zeroed in the copy.
@@ -631,7 +631,7 @@ namespace SylaTra
         private void button1_Click(object sender, EventArgs e)
         {
             // The writer is closed even when the loop throws.
-            using (StreamWriter A = new StreamWriter("c:/caras.csv"))
+            using (StreamWriter csv = new StreamWriter("c:/caras.csv"))
             {
                 for (int i = 0; i < General.TOTAL_PLAYERS; i++)
                 {
@@ -642,7 +642,7 @@ namespace SylaTra
                     if (players[i].ClubIndex > 0) st = st + teams[players[i].ClubIndex].Name + ";"; else st = st + ";";
                     if (players[i].NationalTeamIndex > 0) st = st + teams[players[i].NationalTeamIndex].Name + ";";
 
-                    A.WriteLine(st);
+                    csv.WriteLine(st);
                 }
             }
         }
