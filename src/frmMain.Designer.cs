@@ -169,7 +169,7 @@ namespace SylaTra
 			private System.Windows.Forms.ToolStripMenuItem inGameOFToolStripMenuItem;
 			private System.Windows.Forms.ToolStripMenuItem browseToolStripMenuItem;
 			private System.Windows.Forms.PictureBox picNationality;
-            private System.Windows.Forms.ComboBox cmbPOSPositon;
+            private System.Windows.Forms.ComboBox cmbPOSNumber;
             private System.Windows.Forms.Label label1;
             private System.Windows.Forms.ToolStripSeparator toolStripSeparator3;
             private System.Windows.Forms.ToolStripMenuItem deleteToolStripMenuItem;
@@ -378,7 +378,7 @@ namespace SylaTra
                 this.lblPo1 = Put(grpPosition, new Label(), "lblPo1", "Registered", 165, 22, 0);
                 this.cmbBSRegistredPosition = Combo(grpPosition, "cmbBSRegistredPosition", 245, 19, 65, Lists.Positions);
                 this.label1 = Put(grpPosition, new Label(), "label1", "Number", 330, 22, 0);
-                this.cmbPOSPositon = Put(grpPosition, new ComboBox(), "cmbPOSPositon", null, 390, 19, 55);
+                this.cmbPOSNumber = Put(grpPosition, new ComboBox(), "cmbPOSNumber", null, 390, 19, 55);
                 this.chkPos11 = Put(grpPosition, new CheckBox(), "chkPos11", "CF", 172, 50, 0);
                 this.chkPos9L = Put(grpPosition, new CheckBox(), "chkPos9L", "WF L", 8, 50, 0);
                 this.chkPos9R = Put(grpPosition, new CheckBox(), "chkPos9R", "WF R", 336, 50, 0);

@@ -180,7 +180,7 @@ namespace SylaTra
                 }
             }
             //Jugardor actual 
-            cmbPOSPositon.Text = dgridPlayers.CurrentRow.Cells[3].Value.ToString();
+            cmbPOSNumber.Text = dgridPlayers.CurrentRow.Cells[3].Value.ToString();
         }
         private void dgridPlayers_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
@@ -282,10 +282,10 @@ namespace SylaTra
                 for (int i = 0; i < 12; i++)
                     SelectedEditPlayer.positions[i] = getPositionValue(i);
 
-                // A non-numeric number in the position box throws here and aborts the whole save.
+                // A non-numeric number in the number box throws here and aborts the whole save.
                 // A free player has no team, so no number is kept.
                 if (cmbTeams.SelectedIndex != General.TOTAL_TEAMS)
-                    teams[cmbTeams.SelectedIndex].changeNumberxPlayerID(SelectedEditPlayer.PlayerID, Convert.ToInt32(cmbPOSPositon.Text));
+                    teams[cmbTeams.SelectedIndex].changeNumberxPlayerID(SelectedEditPlayer.PlayerID, Convert.ToInt32(cmbPOSNumber.Text));
 
                 SelectedEditPlayer.update();
                 if (cmbTeams.SelectedIndex != General.TOTAL_TEAMS)

@@ -74,7 +74,7 @@ public class JobTests
         Assert.Equal("Denmark", main.Get<ComboBox>("cmbBSNationality").Text);
         Assert.Equal("Both", main.Get<ComboBox>("cmbBSFavoriteSide").Text);
         Assert.Equal("SB", main.Get<ComboBox>("cmbBSRegistredPosition").Text);
-        Assert.Equal("11", main.Get<ComboBox>("cmbPOSPositon").Text);
+        Assert.Equal("11", main.Get<ComboBox>("cmbPOSNumber").Text);
         Assert.Equal(new[] { true, true, true, false }, new[] { "chkPos0", "chkPos3L", "chkPos3R", "chkPos4R" }.Select(c => main.Get<CheckBox>(c).Checked));
         Assert.Equal(new[] { Color.Orange, Color.Red, Color.White }, new[] { "txtHab0", "txtHab1", "txtHab2" }.Select(t => main.Get<TextBox>(t).ForeColor));
         Assert.Equal(Color.Yellow, main.Get<CheckBox>("chkSpecial4").ForeColor);
@@ -90,7 +90,7 @@ public class JobTests
         main.Get<NumericUpDown>("txtBSAge").Value = 30;
         main.Get<TextBox>("txtHab5").Text = "88";
         main.Get<CheckBox>("chkPos7R").Checked = true;
-        main.Get<ComboBox>("cmbPOSPositon").Text = "77";
+        main.Get<ComboBox>("cmbPOSNumber").Text = "77";
         main.Save();
         byte[] file = File.ReadAllBytes(path);
         byte[] record = OptionFile.Record(file, 2);
@@ -114,9 +114,9 @@ public class JobTests
         Main main = new Main(path);
         main.Team(57);
         main.Row(1);
-        main.Get<ComboBox>("cmbPOSPositon").Text = "x";
+        main.Get<ComboBox>("cmbPOSNumber").Text = "x";
         main.Save();
-        main.Get<ComboBox>("cmbPOSPositon").Text = "300";
+        main.Get<ComboBox>("cmbPOSNumber").Text = "300";
         main.Save();
         Assert.Equal(new[] { "ERROR: P2 was NOT saved", "ERROR: P2 was NOT saved" }, main.Messages);
         Assert.Equal(before, File.ReadAllBytes(path));
